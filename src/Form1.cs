@@ -87,7 +87,7 @@ namespace Campo_de_Batalla___Calculos_Previos
 		{
 			Random rand = new Random(DateTime.Now.Millisecond);
 			for (int i = 0; i < array.Length; i++) {
-				int randIndex = rand.Next(array.Length);
+				int randIndex = rand.Next(i, array.Length);
 				int temp = array[i];
 				array[i] = array[randIndex];
 				array[randIndex] = temp;
@@ -389,10 +389,14 @@ namespace Campo_de_Batalla___Calculos_Previos
 						                    currPlayers[i].program, turn, totalTurns);
 						if (program.Responding) {
 							program.CloseMainWindow();
-						}else {
+						}
+						// A program with no window, or one still running after the close
+						// request, is killed so it cannot write over the next slot's files.
+						if (!program.HasExited) {
 							program.Kill();
 						}
 					}
+					program.Close();
 				}catch(Exception e) {
 					numErrors++;
 					errorFile.WriteLine("{0}: {1} (Turno: {2}/{3})", currPlayers[i].program, e.Message, turn, totalTurns);
@@ -548,9 +552,12 @@ namespace Campo_de_Batalla___Calculos_Previos
 			string line = null;
 			playersInfoDataGrid.Rows.Clear();
 			while ((line = sr.ReadLine()) != null) {
-				i++;
 				// The split is at the first space, so the program name cannot contain spaces but
-				// the alias can. A line without a space makes Substring throw.
+				// the alias can. A line without a space, such as a blank one, is skipped.
+				if (!line.Contains(" ")) {
+					continue;
+				}
+				i++;
 				int split = line.IndexOf(" ");
 				playersInfoDataGrid.Rows.Add(i,
 				                             line.Substring(0, split),
