@@ -554,11 +554,11 @@ namespace Campo_de_Batalla___Calculos_Previos
 			while ((line = sr.ReadLine()) != null) {
 				// The split is at the first space, so the program name cannot contain spaces but
 				// the alias can. A line without a space, such as a blank one, is skipped.
-				if (!line.Contains(" ")) {
+				int split = line.IndexOf(" ");
+				if (split < 0) {
 					continue;
 				}
 				i++;
-				int split = line.IndexOf(" ");
 				playersInfoDataGrid.Rows.Add(i,
 				                             line.Substring(0, split),
 				                             line.Substring(split+1, line.Length-(split+1))
