@@ -218,27 +218,27 @@ namespace Campo_de_Batalla___Calculos_Previos
 				}
 			}
 			for (int j = 5; j >= 0; j--) {
-				for (int k = 0; k < 7; k++) {
+				for (int k = 0; k < GRID_SIZE; k++) {
 					// The four sweeps make each cell worth DANGEROUS minus its Manhattan distance
 					// to the nearest row or column holding another tank. With one tank at 0-based
 					// (3,3), cell (1,1) scores 9-2=7 and (0,0) scores 6.
 					nextTo[j, k] = Math.Max(nextTo[j, k], nextTo[j+1, k]-1);
 				}
 			}
-			for (int j = 1; j < 7; j++) {
-				for (int k = 0; k < 7; k++) {
+			for (int j = 1; j < GRID_SIZE; j++) {
+				for (int k = 0; k < GRID_SIZE; k++) {
 					nextTo[j, k] = Math.Max(nextTo[j, k], nextTo[j-1, k]-1);
 				}
 			}
 			
 			
-			for (int j = 0; j < 7; j++) {
+			for (int j = 0; j < GRID_SIZE; j++) {
 				for (int k = 5; k >= 0; k--) {
 					nextTo[j, k] = Math.Max(nextTo[j, k], nextTo[j, k+1]-1);
 				}
 			}
-			for (int j = 0; j < 7; j++) {
-				for (int k = 1; k < 7; k++) {
+			for (int j = 0; j < GRID_SIZE; j++) {
+				for (int k = 1; k < GRID_SIZE; k++) {
 					nextTo[j, k] = Math.Max(nextTo[j, k], nextTo[j, k-1]-1);
 				}
 			}
@@ -249,8 +249,8 @@ namespace Campo_de_Batalla___Calculos_Previos
 			int bestDanger = DANGEROUS;
 			int bestDistance = 0;
 			
-			for (int i = 0; i < 7; i++) {
-				for (int j = 0; j < 7; j++) {
+			for (int i = 0; i < GRID_SIZE; i++) {
+				for (int j = 0; j < GRID_SIZE; j++) {
 					// The lowest danger wins, and ties go to the larger distance sum. Both tests
 					// are strict, so on an exact tie the first cell in scan order is kept. If no
 					// cell scores below DANGEROUS, the tank goes to cell (1,1).
