@@ -96,13 +96,13 @@ namespace Campo_de_Batalla___Calculos_Previos
 		
 		// Picks random players from competitors and decides match.
 		private void randomize_matches(int totalMatches) {
-			int numLastOnes = 0;
-			bool[] lastOnes = new bool[NUM_PLAYERS_SCREEN];
+			int numFixedSlots = 0;
+			bool[] fixedSlots = new bool[NUM_PLAYERS_SCREEN];
 			
-			for (int i = 0; i < lastOnes.Length; i++) {
-				lastOnes[i] = presetProgListBox.GetItemChecked(i);
-				if (lastOnes[i]) {
-					numLastOnes++;
+			for (int i = 0; i < fixedSlots.Length; i++) {
+				fixedSlots[i] = presetProgListBox.GetItemChecked(i);
+				if (fixedSlots[i]) {
+					numFixedSlots++;
 				}
 			}
 			
@@ -111,11 +111,11 @@ namespace Campo_de_Batalla___Calculos_Previos
 			// A checked slot j is held by the players whose index mod 4 equals j. With 8 players
 			// and slots 0 and 2 checked, fixedOnes is {0,2,4,6}. This relies on the player count
 			// being a multiple of 4.
-			int[] fixedOnes = new int[numLastOnes*(players.Length/NUM_PLAYERS_SCREEN)];
+			int[] fixedOnes = new int[numFixedSlots*(players.Length/NUM_PLAYERS_SCREEN)];
 			int[] notFixed = new int[players.Length - fixedOnes.Length];
 			
 			for (int i = 0; i < players.Length; i++) {
-				if (lastOnes[i%NUM_PLAYERS_SCREEN]) {
+				if (fixedSlots[i%NUM_PLAYERS_SCREEN]) {
 					fixedOnes[fi++] = i;
 				}else {
 					notFixed[fn++] = i;
@@ -129,7 +129,7 @@ namespace Campo_de_Batalla___Calculos_Previos
 			matches = new int[totalMatches, NUM_PLAYERS_SCREEN];
 			for (int i = 0; i < totalMatches; i++) {
 				for (int j = 0; j < NUM_PLAYERS_SCREEN; j++) {
-					if (lastOnes[j]) {
+					if (fixedSlots[j]) {
 						matches[i, j] = fixedOnes[fi++];
 						if (fi >= fixedOnes.Length) {
 							fi = 0;
