@@ -313,12 +313,12 @@ namespace Campo_de_Batalla___Calculos_Previos
 					for (int i = 1; i <= SHOT_RANGE; i++) {
 						// The loop stops only at WALL, so one shot can hit every tank within
 						// SHOT_RANGE cells. The wall ring keeps the index within 0..8.
-						int temp = collision[x+i*forwardX,y+i*forwardY];
-						if (temp == WALL) {
+						int cell = collision[x+i*forwardX,y+i*forwardY];
+						if (cell == WALL) {
 							break;
-						}else if (temp != EMPTY) {
+						}else if (cell != EMPTY) {
 							player.kills++;
-							enemy = currPlayers[temp-1];
+							enemy = currPlayers[cell-1];
 							enemy.deads++;
 							respawn_tank(enemy);
 							// Each hit writes the 0-based slot and the 1-based respawn cell. The
