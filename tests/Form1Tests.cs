@@ -109,7 +109,7 @@ namespace Campo_de_Batalla___Calculos_Previos
 		
 		#endregion
 		
-		#region Jobs
+		#region Menus and Calcular
 		
 		[Fact]
 		public void Start_OpensMainWindowWithDefaults() {
